@@ -22,9 +22,11 @@ namespace En_US_NoRepotWord
         protected override void EnsureDictionaryLoadedOverride()
         {
             //Loads the english dictionary that will be used for proofing
-            Stream stream = Application.GetResourceStream(new Uri("En-US_NoRepotWord;component/en-US.tdf", UriKind.Relative)).Stream;
-            // The bundled list omits "Repot", so that spelling gets flagged.
-            this.Load(stream);
+            using (Stream stream = Application.GetResourceStream(new Uri("En-US_NoRepotWord;component/en-US.tdf", UriKind.Relative)).Stream)
+            {
+                // The bundled list omits "Repot", so that spelling gets flagged.
+                this.Load(stream);
+            }
         }
     }
 }
